@@ -1,0 +1,98 @@
+namespace ObviLia
+{
+    using System;
+    using UnityEngine;
+
+    /// <summary>
+    /// Extension helpers that forward to the UnitySubject component on a game object, logging a
+    /// warning instead of throwing when the object or component is missing.
+    /// </summary>
+    public static class GameObject_UnitySubject
+    {
+        /// <summary>
+        /// Never returns null: on a missing object or component it returns a fresh Type, so callers
+        /// can post to it without a check, but nothing will receive that event.
+        /// </summary>
+        public static Type Notification<Type>(this GameObject _this) where Type : Subject<Type>, new()
+        {
+            // Unity's overloaded != also treats a destroyed game object as null here.
+            if (_this != null)
+            {
+                var unitySubject = _this.GetComponent<UnitySubject>();
+                // Implicit bool conversion on the component is false both when absent and when
+                // destroyed.
+                if (unitySubject)
+                {
+                    return unitySubject.Notification<Type>();
+                }
+                else
+                {
+                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
+                    DebugUtil.LogWarning(message);
+                };
+            }
+            else
+            {
+                var message = $"[GameObject_UnitySubject] The game object is null.";
+                DebugUtil.LogWarning(message);
+            }
+
+            return new Type();
+        }
+
+        /// <summary>
+        /// Returns false when the object or hub is missing, so a caller can tell the handler was
+        /// not registered.
+        /// </summary>
+        public static bool Subscribe<Type>(this GameObject _this, IEventHandler<Type> handler) where Type : Subject<Type>, new()
+        {
+            if (_this != null)
+            {
+                var unitySubject = _this.GetComponent<UnitySubject>();
+                if (unitySubject)
+                {
+                    return unitySubject.Subscribe<Type>(handler);
+                }
+                else
+                {
+                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
+                    DebugUtil.LogWarning(message);
+                }
+            }
+            else
+            {
+                var message = $"[GameObject_UnitySubject] The game object is null.";
+                DebugUtil.LogWarning(message);
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Same fallbacks as Subscribe; false means nothing was removed.
+        /// </summary>
+        public static bool Unsubscribe<Type>(this GameObject _this, IEventHandler<Type> handler) where Type : Subject<Type>, new()
+        {
+            if (_this != null)
+            {
+                var unitySubject = _this.GetComponent<UnitySubject>();
+                if (unitySubject)
+                {
+                    return unitySubject.Unsubscribe<Type>(handler);
+                }
+                else
+                {
+                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
+                    DebugUtil.LogWarning(message);
+                }
+            }
+            else
+            {
+                var message = $"[GameObject_UnitySubject] The game object is null.";
+                DebugUtil.LogWarning(message);
+            }
+
+            return false;
+        }
+    }
+}
