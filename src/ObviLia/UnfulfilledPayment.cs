@@ -1,6 +1,6 @@
 namespace ObviLia
 {
-    using UnityEngine.Purchasing;
+    using static ObviLia.Network.API.Protocol.Payment.Types;
 
     /// <summary>
     /// Purchase not yet delivered; fields default to empty strings rather than null so they can be

@@ -1,5 +1,3 @@
-using Com.Proto.Feature.PlayerProperty;
-using ObviLia.Network.API.ILRuntime;
 using Google.Protobuf.Collections;
 using Newtonsoft.Json.Linq;
 using UnityEngine;

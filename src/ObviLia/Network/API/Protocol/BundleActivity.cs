@@ -1,5 +1,6 @@
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
+using pbc = global::Google.Protobuf.Collections;
 
 namespace ObviLia.Network.API.Protocol
 {
@@ -427,4 +428,830 @@ namespace ObviLia.Network.API.Protocol
             }
         }
     }
+}
+
+namespace ObviLia.Network.API.Protocol {
+
+  public sealed partial class BundleResActivity : pb::IMessage<BundleResActivity>
+  {
+    private static readonly pb::MessageParser<BundleResActivity> _parser = new pb::MessageParser<BundleResActivity>(() => new BundleResActivity());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<BundleResActivity> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.BundleActivityReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BundleResActivity() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BundleResActivity(BundleResActivity other) : this() {
+      bundleId_ = other.bundleId_;
+      bundleType_ = other.bundleType_;
+      startTime_ = other.startTime_;
+      endTime_ = other.endTime_;
+      config_ = other.config_;
+      manualEnd_ = other.manualEnd_;
+      resourcePath_ = other.resourcePath_.Clone();
+      imgUrl_ = other.imgUrl_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public BundleResActivity Clone() {
+      return new BundleResActivity(this);
+    }
+
+    /// <summary>Field number for the "bundle_id" field.</summary>
+    public const int BundleIdFieldNumber = 1;
+    private string bundleId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string BundleId {
+      get { return bundleId_; }
+      set {
+        bundleId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "bundle_type" field.</summary>
+    public const int BundleTypeFieldNumber = 2;
+    private string bundleType_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string BundleType {
+      get { return bundleType_; }
+      set {
+        bundleType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "start_time" field.</summary>
+    public const int StartTimeFieldNumber = 3;
+    private ulong startTime_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ulong StartTime {
+      get { return startTime_; }
+      set {
+        startTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "end_time" field.</summary>
+    public const int EndTimeFieldNumber = 4;
+    private ulong endTime_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ulong EndTime {
+      get { return endTime_; }
+      set {
+        endTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "config" field.</summary>
+    public const int ConfigFieldNumber = 6;
+    private string config_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Config {
+      get { return config_; }
+      set {
+        config_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "manual_end" field.</summary>
+    public const int ManualEndFieldNumber = 7;
+    private bool manualEnd_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool ManualEnd {
+      get { return manualEnd_; }
+      set {
+        manualEnd_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "resource_path" field.</summary>
+    public const int ResourcePathFieldNumber = 8;
+    private static readonly pb::FieldCodec<string> _repeated_resourcePath_codec
+        = pb::FieldCodec.ForString(66);
+    private readonly pbc::RepeatedField<string> resourcePath_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<string> ResourcePath {
+      get { return resourcePath_; }
+    }
+
+    /// <summary>Field number for the "img_url" field.</summary>
+    public const int ImgUrlFieldNumber = 9;
+    private string imgUrl_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ImgUrl {
+      get { return imgUrl_; }
+      set {
+        imgUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as BundleResActivity);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(BundleResActivity other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (BundleId != other.BundleId) return false;
+      if (BundleType != other.BundleType) return false;
+      if (StartTime != other.StartTime) return false;
+      if (EndTime != other.EndTime) return false;
+      if (Config != other.Config) return false;
+      if (ManualEnd != other.ManualEnd) return false;
+      if(!resourcePath_.Equals(other.resourcePath_)) return false;
+      if (ImgUrl != other.ImgUrl) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (BundleId.Length != 0) hash ^= BundleId.GetHashCode();
+      if (BundleType.Length != 0) hash ^= BundleType.GetHashCode();
+      if (StartTime != 0UL) hash ^= StartTime.GetHashCode();
+      if (EndTime != 0UL) hash ^= EndTime.GetHashCode();
+      if (Config.Length != 0) hash ^= Config.GetHashCode();
+      if (ManualEnd != false) hash ^= ManualEnd.GetHashCode();
+      hash ^= resourcePath_.GetHashCode();
+      if (ImgUrl.Length != 0) hash ^= ImgUrl.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (BundleId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(BundleId);
+      }
+      if (BundleType.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(BundleType);
+      }
+      if (StartTime != 0UL) {
+        output.WriteRawTag(24);
+        output.WriteUInt64(StartTime);
+      }
+      if (EndTime != 0UL) {
+        output.WriteRawTag(32);
+        output.WriteUInt64(EndTime);
+      }
+      if (Config.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(Config);
+      }
+      if (ManualEnd != false) {
+        output.WriteRawTag(56);
+        output.WriteBool(ManualEnd);
+      }
+      resourcePath_.WriteTo(output, _repeated_resourcePath_codec);
+      if (ImgUrl.Length != 0) {
+        output.WriteRawTag(74);
+        output.WriteString(ImgUrl);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (BundleId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BundleId);
+      }
+      if (BundleType.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(BundleType);
+      }
+      if (StartTime != 0UL) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(StartTime);
+      }
+      if (EndTime != 0UL) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(EndTime);
+      }
+      if (Config.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Config);
+      }
+      if (ManualEnd != false) {
+        size += 1 + 1;
+      }
+      size += resourcePath_.CalculateSize(_repeated_resourcePath_codec);
+      if (ImgUrl.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ImgUrl);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(BundleResActivity other) {
+      if (other == null) {
+        return;
+      }
+      if (other.BundleId.Length != 0) {
+        BundleId = other.BundleId;
+      }
+      if (other.BundleType.Length != 0) {
+        BundleType = other.BundleType;
+      }
+      if (other.StartTime != 0UL) {
+        StartTime = other.StartTime;
+      }
+      if (other.EndTime != 0UL) {
+        EndTime = other.EndTime;
+      }
+      if (other.Config.Length != 0) {
+        Config = other.Config;
+      }
+      if (other.ManualEnd != false) {
+        ManualEnd = other.ManualEnd;
+      }
+      resourcePath_.Add(other.resourcePath_);
+      if (other.ImgUrl.Length != 0) {
+        ImgUrl = other.ImgUrl;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            BundleId = input.ReadString();
+            break;
+          }
+          case 18: {
+            BundleType = input.ReadString();
+            break;
+          }
+          case 24: {
+            StartTime = input.ReadUInt64();
+            break;
+          }
+          case 32: {
+            EndTime = input.ReadUInt64();
+            break;
+          }
+          case 50: {
+            Config = input.ReadString();
+            break;
+          }
+          case 56: {
+            ManualEnd = input.ReadBool();
+            break;
+          }
+          case 66: {
+            resourcePath_.AddEntriesFrom(input, _repeated_resourcePath_codec);
+            break;
+          }
+          case 74: {
+            ImgUrl = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CGetBundles : pb::IMessage<CGetBundles>
+  {
+    private static readonly pb::MessageParser<CGetBundles> _parser = new pb::MessageParser<CGetBundles>(() => new CGetBundles());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CGetBundles> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.BundleActivityReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetBundles() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetBundles(CGetBundles other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetBundles Clone() {
+      return new CGetBundles(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CGetBundles);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CGetBundles other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CGetBundles other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SGetBundles : pb::IMessage<SGetBundles>
+  {
+    private static readonly pb::MessageParser<SGetBundles> _parser = new pb::MessageParser<SGetBundles>(() => new SGetBundles());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SGetBundles> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.BundleActivityReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetBundles() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetBundles(SGetBundles other) : this() {
+      bundleActivities_ = other.bundleActivities_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetBundles Clone() {
+      return new SGetBundles(this);
+    }
+
+    /// <summary>Field number for the "bundle_activities" field.</summary>
+    public const int BundleActivitiesFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::ObviLia.Network.API.Protocol.BundleActivity> _repeated_bundleActivities_codec
+        = pb::FieldCodec.ForMessage(10, global::ObviLia.Network.API.Protocol.BundleActivity.Parser);
+    private readonly pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleActivity> bundleActivities_ = new pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleActivity>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleActivity> BundleActivities {
+      get { return bundleActivities_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SGetBundles);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SGetBundles other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!bundleActivities_.Equals(other.bundleActivities_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= bundleActivities_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      bundleActivities_.WriteTo(output, _repeated_bundleActivities_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += bundleActivities_.CalculateSize(_repeated_bundleActivities_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SGetBundles other) {
+      if (other == null) {
+        return;
+      }
+      bundleActivities_.Add(other.bundleActivities_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            bundleActivities_.AddEntriesFrom(input, _repeated_bundleActivities_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CGetResBundles : pb::IMessage<CGetResBundles>
+  {
+    private static readonly pb::MessageParser<CGetResBundles> _parser = new pb::MessageParser<CGetResBundles>(() => new CGetResBundles());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CGetResBundles> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.BundleActivityReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetResBundles() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetResBundles(CGetResBundles other) : this() {
+      platform_ = other.platform_;
+      version_ = other.version_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CGetResBundles Clone() {
+      return new CGetResBundles(this);
+    }
+
+    /// <summary>Field number for the "platform" field.</summary>
+    public const int PlatformFieldNumber = 1;
+    private global::ObviLia.Network.API.Protocol.Platform platform_ = global::ObviLia.Network.API.Protocol.Platform.Ios;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.Platform Platform {
+      get { return platform_; }
+      set {
+        platform_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "version" field.</summary>
+    public const int VersionFieldNumber = 2;
+    private ulong version_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ulong Version {
+      get { return version_; }
+      set {
+        version_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CGetResBundles);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CGetResBundles other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Platform != other.Platform) return false;
+      if (Version != other.Version) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) hash ^= Platform.GetHashCode();
+      if (Version != 0UL) hash ^= Version.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
+        output.WriteRawTag(8);
+        output.WriteEnum((int) Platform);
+      }
+      if (Version != 0UL) {
+        output.WriteRawTag(16);
+        output.WriteUInt64(Version);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Platform);
+      }
+      if (Version != 0UL) {
+        size += 1 + pb::CodedOutputStream.ComputeUInt64Size(Version);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CGetResBundles other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
+        Platform = other.Platform;
+      }
+      if (other.Version != 0UL) {
+        Version = other.Version;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 8: {
+            Platform = (global::ObviLia.Network.API.Protocol.Platform) input.ReadEnum();
+            break;
+          }
+          case 16: {
+            Version = input.ReadUInt64();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SGetResBundles : pb::IMessage<SGetResBundles>
+  {
+    private static readonly pb::MessageParser<SGetResBundles> _parser = new pb::MessageParser<SGetResBundles>(() => new SGetResBundles());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SGetResBundles> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.BundleActivityReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetResBundles() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetResBundles(SGetResBundles other) : this() {
+      bundleActivities_ = other.bundleActivities_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetResBundles Clone() {
+      return new SGetResBundles(this);
+    }
+
+    /// <summary>Field number for the "bundle_activities" field.</summary>
+    public const int BundleActivitiesFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::ObviLia.Network.API.Protocol.BundleResActivity> _repeated_bundleActivities_codec
+        = pb::FieldCodec.ForMessage(10, global::ObviLia.Network.API.Protocol.BundleResActivity.Parser);
+    private readonly pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleResActivity> bundleActivities_ = new pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleResActivity>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::ObviLia.Network.API.Protocol.BundleResActivity> BundleActivities {
+      get { return bundleActivities_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SGetResBundles);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SGetResBundles other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!bundleActivities_.Equals(other.bundleActivities_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= bundleActivities_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      bundleActivities_.WriteTo(output, _repeated_bundleActivities_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += bundleActivities_.CalculateSize(_repeated_bundleActivities_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SGetResBundles other) {
+      if (other == null) {
+        return;
+      }
+      bundleActivities_.Add(other.bundleActivities_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            bundleActivities_.AddEntriesFrom(input, _repeated_bundleActivities_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
 }

@@ -94,7 +94,7 @@ namespace ObviLia.Network.API.Protocol {
       int hash = 1;
       // Default values are skipped so that a field left unset and a field set to its default hash
       // the same, matching WriteTo.
-      if (Platform != global::ObviLia.Network.API.Protocol.Platform.PlatformNone) hash ^= Platform.GetHashCode();
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) hash ^= Platform.GetHashCode();
       if (Version != 0UL) hash ^= Version.GetHashCode();
       hash ^= ActivityTypes.GetHashCode();
       if (AdvanceDays != 0) hash ^= AdvanceDays.GetHashCode();
@@ -109,7 +109,7 @@ namespace ObviLia.Network.API.Protocol {
     }
 
     public void WriteTo(Google.Protobuf.CodedOutputStream output) {
-      if (Platform != global::ObviLia.Network.API.Protocol.Platform.PlatformNone) {
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
         // Tag 8 is field 1 as varint (1 << 3 | 0); it must stay consistent with the case in
         // MergeFrom.
         output.WriteRawTag(8);
@@ -132,7 +132,7 @@ namespace ObviLia.Network.API.Protocol {
 
     public int CalculateSize() {
       int size = 0;
-      if (Platform != global::ObviLia.Network.API.Protocol.Platform.PlatformNone) {
+      if (Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
         // The leading 1 is the one-byte tag; every field number here is below 16, so its tag fits
         // in one byte.
         size += 1 + Google.Protobuf.CodedOutputStream.ComputeEnumSize((int) Platform);
@@ -155,7 +155,7 @@ namespace ObviLia.Network.API.Protocol {
         return;
       }
       // Only non-default values overwrite, so merging cannot reset a field back to its default.
-      if (other.Platform != global::ObviLia.Network.API.Protocol.Platform.PlatformNone) {
+      if (other.Platform != global::ObviLia.Network.API.Protocol.Platform.Ios) {
         Platform = other.Platform;
       }
       if (other.Version != 0UL) {

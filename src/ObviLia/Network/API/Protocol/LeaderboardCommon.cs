@@ -1036,9 +1036,7 @@ namespace ObviLia.Network.API.Protocol {
       offset_ = other.offset_;
       count_ = other.count_;
       desc_ = other.desc_;
-      // UpdateData is assigned by reference here and is not cloned like the other nested messages,
-      // so the copy and the source share the same LeaderboardData object.
-      updateData_ = other.updateData_;
+      updateData_ = other.updateData_ != null ? other.updateData_.Clone() : null;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 

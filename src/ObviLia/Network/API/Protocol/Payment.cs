@@ -720,3 +720,2219 @@ namespace ObviLia.Network.API.Protocol {
 }
 
 #endregion Designer generated code
+
+namespace ObviLia.Network.API.Protocol {
+
+  public sealed partial class SPreparePayment : pb::IMessage<SPreparePayment>
+  {
+    private static readonly pb::MessageParser<SPreparePayment> _parser = new pb::MessageParser<SPreparePayment>(() => new SPreparePayment());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SPreparePayment> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SPreparePayment() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SPreparePayment(SPreparePayment other) : this() {
+      payment_ = other.payment_ != null ? other.payment_.Clone() : null;
+      subscriptions_ = other.subscriptions_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SPreparePayment Clone() {
+      return new SPreparePayment(this);
+    }
+
+    /// <summary>Field number for the "payment" field.</summary>
+    public const int PaymentFieldNumber = 1;
+    private global::ObviLia.Network.API.Protocol.Payment payment_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.Payment Payment {
+      get { return payment_; }
+      set {
+        payment_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "subscriptions" field.</summary>
+    public const int SubscriptionsFieldNumber = 2;
+    private string subscriptions_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Subscriptions {
+      get { return subscriptions_; }
+      set {
+        subscriptions_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SPreparePayment);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SPreparePayment other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Payment, other.Payment)) return false;
+      if (Subscriptions != other.Subscriptions) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (payment_ != null) hash ^= Payment.GetHashCode();
+      if (Subscriptions.Length != 0) hash ^= Subscriptions.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (payment_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Payment);
+      }
+      if (Subscriptions.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (payment_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Payment);
+      }
+      if (Subscriptions.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SPreparePayment other) {
+      if (other == null) {
+        return;
+      }
+      if (other.payment_ != null) {
+        if (payment_ == null) {
+          Payment = new global::ObviLia.Network.API.Protocol.Payment();
+        }
+        Payment.MergeFrom(other.Payment);
+      }
+      if (other.Subscriptions.Length != 0) {
+        Subscriptions = other.Subscriptions;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (payment_ == null) {
+              Payment = new global::ObviLia.Network.API.Protocol.Payment();
+            }
+            input.ReadMessage(Payment);
+            break;
+          }
+          case 18: {
+            Subscriptions = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CVerifyPayment : pb::IMessage<CVerifyPayment>
+  {
+    private static readonly pb::MessageParser<CVerifyPayment> _parser = new pb::MessageParser<CVerifyPayment>(() => new CVerifyPayment());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CVerifyPayment> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CVerifyPayment() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CVerifyPayment(CVerifyPayment other) : this() {
+      paymentId_ = other.paymentId_;
+      transactionId_ = other.transactionId_;
+      receipt_ = other.receipt_;
+      originalTransactionId_ = other.originalTransactionId_;
+      isoCurrencyCode_ = other.isoCurrencyCode_;
+      localizedPrice_ = other.localizedPrice_;
+      attribution_ = other.attribution_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CVerifyPayment Clone() {
+      return new CVerifyPayment(this);
+    }
+
+    /// <summary>Field number for the "payment_id" field.</summary>
+    public const int PaymentIdFieldNumber = 1;
+    private string paymentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string PaymentId {
+      get { return paymentId_; }
+      set {
+        paymentId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "transaction_id" field.</summary>
+    public const int TransactionIdFieldNumber = 2;
+    private string transactionId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TransactionId {
+      get { return transactionId_; }
+      set {
+        transactionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receipt" field.</summary>
+    public const int ReceiptFieldNumber = 3;
+    private string receipt_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Receipt {
+      get { return receipt_; }
+      set {
+        receipt_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "original_transaction_id" field.</summary>
+    public const int OriginalTransactionIdFieldNumber = 4;
+    private string originalTransactionId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string OriginalTransactionId {
+      get { return originalTransactionId_; }
+      set {
+        originalTransactionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "iso_currency_code" field.</summary>
+    public const int IsoCurrencyCodeFieldNumber = 5;
+    private string isoCurrencyCode_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string IsoCurrencyCode {
+      get { return isoCurrencyCode_; }
+      set {
+        isoCurrencyCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "localized_price" field.</summary>
+    public const int LocalizedPriceFieldNumber = 6;
+    private string localizedPrice_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string LocalizedPrice {
+      get { return localizedPrice_; }
+      set {
+        localizedPrice_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "attribution" field.</summary>
+    public const int AttributionFieldNumber = 7;
+    private string attribution_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Attribution {
+      get { return attribution_; }
+      set {
+        attribution_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CVerifyPayment);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CVerifyPayment other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (PaymentId != other.PaymentId) return false;
+      if (TransactionId != other.TransactionId) return false;
+      if (Receipt != other.Receipt) return false;
+      if (OriginalTransactionId != other.OriginalTransactionId) return false;
+      if (IsoCurrencyCode != other.IsoCurrencyCode) return false;
+      if (LocalizedPrice != other.LocalizedPrice) return false;
+      if (Attribution != other.Attribution) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (PaymentId.Length != 0) hash ^= PaymentId.GetHashCode();
+      if (TransactionId.Length != 0) hash ^= TransactionId.GetHashCode();
+      if (Receipt.Length != 0) hash ^= Receipt.GetHashCode();
+      if (OriginalTransactionId.Length != 0) hash ^= OriginalTransactionId.GetHashCode();
+      if (IsoCurrencyCode.Length != 0) hash ^= IsoCurrencyCode.GetHashCode();
+      if (LocalizedPrice.Length != 0) hash ^= LocalizedPrice.GetHashCode();
+      if (Attribution.Length != 0) hash ^= Attribution.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (PaymentId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(PaymentId);
+      }
+      if (TransactionId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(TransactionId);
+      }
+      if (Receipt.Length != 0) {
+        output.WriteRawTag(26);
+        output.WriteString(Receipt);
+      }
+      if (OriginalTransactionId.Length != 0) {
+        output.WriteRawTag(34);
+        output.WriteString(OriginalTransactionId);
+      }
+      if (IsoCurrencyCode.Length != 0) {
+        output.WriteRawTag(42);
+        output.WriteString(IsoCurrencyCode);
+      }
+      if (LocalizedPrice.Length != 0) {
+        output.WriteRawTag(50);
+        output.WriteString(LocalizedPrice);
+      }
+      if (Attribution.Length != 0) {
+        output.WriteRawTag(58);
+        output.WriteString(Attribution);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (PaymentId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PaymentId);
+      }
+      if (TransactionId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TransactionId);
+      }
+      if (Receipt.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receipt);
+      }
+      if (OriginalTransactionId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(OriginalTransactionId);
+      }
+      if (IsoCurrencyCode.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(IsoCurrencyCode);
+      }
+      if (LocalizedPrice.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(LocalizedPrice);
+      }
+      if (Attribution.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Attribution);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CVerifyPayment other) {
+      if (other == null) {
+        return;
+      }
+      if (other.PaymentId.Length != 0) {
+        PaymentId = other.PaymentId;
+      }
+      if (other.TransactionId.Length != 0) {
+        TransactionId = other.TransactionId;
+      }
+      if (other.Receipt.Length != 0) {
+        Receipt = other.Receipt;
+      }
+      if (other.OriginalTransactionId.Length != 0) {
+        OriginalTransactionId = other.OriginalTransactionId;
+      }
+      if (other.IsoCurrencyCode.Length != 0) {
+        IsoCurrencyCode = other.IsoCurrencyCode;
+      }
+      if (other.LocalizedPrice.Length != 0) {
+        LocalizedPrice = other.LocalizedPrice;
+      }
+      if (other.Attribution.Length != 0) {
+        Attribution = other.Attribution;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            PaymentId = input.ReadString();
+            break;
+          }
+          case 18: {
+            TransactionId = input.ReadString();
+            break;
+          }
+          case 26: {
+            Receipt = input.ReadString();
+            break;
+          }
+          case 34: {
+            OriginalTransactionId = input.ReadString();
+            break;
+          }
+          case 42: {
+            IsoCurrencyCode = input.ReadString();
+            break;
+          }
+          case 50: {
+            LocalizedPrice = input.ReadString();
+            break;
+          }
+          case 58: {
+            Attribution = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SVerifyPayment : pb::IMessage<SVerifyPayment>
+  {
+    private static readonly pb::MessageParser<SVerifyPayment> _parser = new pb::MessageParser<SVerifyPayment>(() => new SVerifyPayment());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SVerifyPayment> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SVerifyPayment() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SVerifyPayment(SVerifyPayment other) : this() {
+      payment_ = other.payment_ != null ? other.payment_.Clone() : null;
+      subscriptions_ = other.subscriptions_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SVerifyPayment Clone() {
+      return new SVerifyPayment(this);
+    }
+
+    /// <summary>Field number for the "payment" field.</summary>
+    public const int PaymentFieldNumber = 1;
+    private global::ObviLia.Network.API.Protocol.Payment payment_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.Payment Payment {
+      get { return payment_; }
+      set {
+        payment_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "subscriptions" field.</summary>
+    public const int SubscriptionsFieldNumber = 2;
+    private string subscriptions_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Subscriptions {
+      get { return subscriptions_; }
+      set {
+        subscriptions_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SVerifyPayment);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SVerifyPayment other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Payment, other.Payment)) return false;
+      if (Subscriptions != other.Subscriptions) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (payment_ != null) hash ^= Payment.GetHashCode();
+      if (Subscriptions.Length != 0) hash ^= Subscriptions.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (payment_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Payment);
+      }
+      if (Subscriptions.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (payment_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Payment);
+      }
+      if (Subscriptions.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SVerifyPayment other) {
+      if (other == null) {
+        return;
+      }
+      if (other.payment_ != null) {
+        if (payment_ == null) {
+          Payment = new global::ObviLia.Network.API.Protocol.Payment();
+        }
+        Payment.MergeFrom(other.Payment);
+      }
+      if (other.Subscriptions.Length != 0) {
+        Subscriptions = other.Subscriptions;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (payment_ == null) {
+              Payment = new global::ObviLia.Network.API.Protocol.Payment();
+            }
+            input.ReadMessage(Payment);
+            break;
+          }
+          case 18: {
+            Subscriptions = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CFulfillPayment : pb::IMessage<CFulfillPayment>
+  {
+    private static readonly pb::MessageParser<CFulfillPayment> _parser = new pb::MessageParser<CFulfillPayment>(() => new CFulfillPayment());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CFulfillPayment> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CFulfillPayment() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CFulfillPayment(CFulfillPayment other) : this() {
+      paymentId_ = other.paymentId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CFulfillPayment Clone() {
+      return new CFulfillPayment(this);
+    }
+
+    /// <summary>Field number for the "payment_id" field.</summary>
+    public const int PaymentIdFieldNumber = 1;
+    private string paymentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string PaymentId {
+      get { return paymentId_; }
+      set {
+        paymentId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CFulfillPayment);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CFulfillPayment other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (PaymentId != other.PaymentId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (PaymentId.Length != 0) hash ^= PaymentId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (PaymentId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(PaymentId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (PaymentId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PaymentId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CFulfillPayment other) {
+      if (other == null) {
+        return;
+      }
+      if (other.PaymentId.Length != 0) {
+        PaymentId = other.PaymentId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            PaymentId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SFulfillPayment : pb::IMessage<SFulfillPayment>
+  {
+    private static readonly pb::MessageParser<SFulfillPayment> _parser = new pb::MessageParser<SFulfillPayment>(() => new SFulfillPayment());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SFulfillPayment> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SFulfillPayment() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SFulfillPayment(SFulfillPayment other) : this() {
+      payment_ = other.payment_ != null ? other.payment_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SFulfillPayment Clone() {
+      return new SFulfillPayment(this);
+    }
+
+    /// <summary>Field number for the "payment" field.</summary>
+    public const int PaymentFieldNumber = 1;
+    private global::ObviLia.Network.API.Protocol.Payment payment_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.Payment Payment {
+      get { return payment_; }
+      set {
+        payment_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SFulfillPayment);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SFulfillPayment other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Payment, other.Payment)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (payment_ != null) hash ^= Payment.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (payment_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Payment);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (payment_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Payment);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SFulfillPayment other) {
+      if (other == null) {
+        return;
+      }
+      if (other.payment_ != null) {
+        if (payment_ == null) {
+          Payment = new global::ObviLia.Network.API.Protocol.Payment();
+        }
+        Payment.MergeFrom(other.Payment);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (payment_ == null) {
+              Payment = new global::ObviLia.Network.API.Protocol.Payment();
+            }
+            input.ReadMessage(Payment);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CListUnfulfilledPayments : pb::IMessage<CListUnfulfilledPayments>
+  {
+    private static readonly pb::MessageParser<CListUnfulfilledPayments> _parser = new pb::MessageParser<CListUnfulfilledPayments>(() => new CListUnfulfilledPayments());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CListUnfulfilledPayments> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CListUnfulfilledPayments() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CListUnfulfilledPayments(CListUnfulfilledPayments other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CListUnfulfilledPayments Clone() {
+      return new CListUnfulfilledPayments(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CListUnfulfilledPayments);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CListUnfulfilledPayments other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CListUnfulfilledPayments other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SListUnfulfilledPayments : pb::IMessage<SListUnfulfilledPayments>
+  {
+    private static readonly pb::MessageParser<SListUnfulfilledPayments> _parser = new pb::MessageParser<SListUnfulfilledPayments>(() => new SListUnfulfilledPayments());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SListUnfulfilledPayments> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SListUnfulfilledPayments() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SListUnfulfilledPayments(SListUnfulfilledPayments other) : this() {
+      payments_ = other.payments_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SListUnfulfilledPayments Clone() {
+      return new SListUnfulfilledPayments(this);
+    }
+
+    /// <summary>Field number for the "payments" field.</summary>
+    public const int PaymentsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::ObviLia.Network.API.Protocol.Payment> _repeated_payments_codec
+        = pb::FieldCodec.ForMessage(10, global::ObviLia.Network.API.Protocol.Payment.Parser);
+    private readonly pbc::RepeatedField<global::ObviLia.Network.API.Protocol.Payment> payments_ = new pbc::RepeatedField<global::ObviLia.Network.API.Protocol.Payment>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::ObviLia.Network.API.Protocol.Payment> Payments {
+      get { return payments_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SListUnfulfilledPayments);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SListUnfulfilledPayments other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!payments_.Equals(other.payments_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= payments_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      payments_.WriteTo(output, _repeated_payments_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += payments_.CalculateSize(_repeated_payments_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SListUnfulfilledPayments other) {
+      if (other == null) {
+        return;
+      }
+      payments_.Add(other.payments_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            payments_.AddEntriesFrom(input, _repeated_payments_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CCheckSubscription : pb::IMessage<CCheckSubscription>
+  {
+    private static readonly pb::MessageParser<CCheckSubscription> _parser = new pb::MessageParser<CCheckSubscription>(() => new CCheckSubscription());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CCheckSubscription> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubscription() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubscription(CCheckSubscription other) : this() {
+      productId_ = other.productId_;
+      receipt_ = other.receipt_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubscription Clone() {
+      return new CCheckSubscription(this);
+    }
+
+    /// <summary>Field number for the "product_id" field.</summary>
+    public const int ProductIdFieldNumber = 1;
+    private string productId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ProductId {
+      get { return productId_; }
+      set {
+        productId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receipt" field.</summary>
+    public const int ReceiptFieldNumber = 2;
+    private string receipt_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Receipt {
+      get { return receipt_; }
+      set {
+        receipt_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CCheckSubscription);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CCheckSubscription other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ProductId != other.ProductId) return false;
+      if (Receipt != other.Receipt) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ProductId.Length != 0) hash ^= ProductId.GetHashCode();
+      if (Receipt.Length != 0) hash ^= Receipt.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ProductId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ProductId);
+      }
+      if (Receipt.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Receipt);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (ProductId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ProductId);
+      }
+      if (Receipt.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receipt);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CCheckSubscription other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ProductId.Length != 0) {
+        ProductId = other.ProductId;
+      }
+      if (other.Receipt.Length != 0) {
+        Receipt = other.Receipt;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ProductId = input.ReadString();
+            break;
+          }
+          case 18: {
+            Receipt = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SCheckSubscription : pb::IMessage<SCheckSubscription>
+  {
+    private static readonly pb::MessageParser<SCheckSubscription> _parser = new pb::MessageParser<SCheckSubscription>(() => new SCheckSubscription());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SCheckSubscription> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubscription() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubscription(SCheckSubscription other) : this() {
+      subscriptions_ = other.subscriptions_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubscription Clone() {
+      return new SCheckSubscription(this);
+    }
+
+    /// <summary>Field number for the "subscriptions" field.</summary>
+    public const int SubscriptionsFieldNumber = 1;
+    private string subscriptions_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Subscriptions {
+      get { return subscriptions_; }
+      set {
+        subscriptions_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SCheckSubscription);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SCheckSubscription other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Subscriptions != other.Subscriptions) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (Subscriptions.Length != 0) hash ^= Subscriptions.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (Subscriptions.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (Subscriptions.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Subscriptions);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SCheckSubscription other) {
+      if (other == null) {
+        return;
+      }
+      if (other.Subscriptions.Length != 0) {
+        Subscriptions = other.Subscriptions;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            Subscriptions = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CCheckVerify : pb::IMessage<CCheckVerify>
+  {
+    private static readonly pb::MessageParser<CCheckVerify> _parser = new pb::MessageParser<CCheckVerify>(() => new CCheckVerify());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CCheckVerify> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckVerify() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckVerify(CCheckVerify other) : this() {
+      paymentId_ = other.paymentId_;
+      transactionId_ = other.transactionId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckVerify Clone() {
+      return new CCheckVerify(this);
+    }
+
+    /// <summary>Field number for the "payment_id" field.</summary>
+    public const int PaymentIdFieldNumber = 1;
+    private string paymentId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string PaymentId {
+      get { return paymentId_; }
+      set {
+        paymentId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "transaction_id" field.</summary>
+    public const int TransactionIdFieldNumber = 2;
+    private string transactionId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string TransactionId {
+      get { return transactionId_; }
+      set {
+        transactionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CCheckVerify);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CCheckVerify other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (PaymentId != other.PaymentId) return false;
+      if (TransactionId != other.TransactionId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (PaymentId.Length != 0) hash ^= PaymentId.GetHashCode();
+      if (TransactionId.Length != 0) hash ^= TransactionId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (PaymentId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(PaymentId);
+      }
+      if (TransactionId.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(TransactionId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (PaymentId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PaymentId);
+      }
+      if (TransactionId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(TransactionId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CCheckVerify other) {
+      if (other == null) {
+        return;
+      }
+      if (other.PaymentId.Length != 0) {
+        PaymentId = other.PaymentId;
+      }
+      if (other.TransactionId.Length != 0) {
+        TransactionId = other.TransactionId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            PaymentId = input.ReadString();
+            break;
+          }
+          case 18: {
+            TransactionId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SCheckVerify : pb::IMessage<SCheckVerify>
+  {
+    private static readonly pb::MessageParser<SCheckVerify> _parser = new pb::MessageParser<SCheckVerify>(() => new SCheckVerify());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SCheckVerify> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckVerify() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckVerify(SCheckVerify other) : this() {
+      payment_ = other.payment_ != null ? other.payment_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckVerify Clone() {
+      return new SCheckVerify(this);
+    }
+
+    /// <summary>Field number for the "payment" field.</summary>
+    public const int PaymentFieldNumber = 1;
+    private global::ObviLia.Network.API.Protocol.Payment payment_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.Payment Payment {
+      get { return payment_; }
+      set {
+        payment_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SCheckVerify);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SCheckVerify other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Payment, other.Payment)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (payment_ != null) hash ^= Payment.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (payment_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Payment);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (payment_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Payment);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SCheckVerify other) {
+      if (other == null) {
+        return;
+      }
+      if (other.payment_ != null) {
+        if (payment_ == null) {
+          Payment = new global::ObviLia.Network.API.Protocol.Payment();
+        }
+        Payment.MergeFrom(other.Payment);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (payment_ == null) {
+              Payment = new global::ObviLia.Network.API.Protocol.Payment();
+            }
+            input.ReadMessage(Payment);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class CCheckSubPayments : pb::IMessage<CCheckSubPayments>
+  {
+    private static readonly pb::MessageParser<CCheckSubPayments> _parser = new pb::MessageParser<CCheckSubPayments>(() => new CCheckSubPayments());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<CCheckSubPayments> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubPayments() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubPayments(CCheckSubPayments other) : this() {
+      productId_ = other.productId_;
+      receipt_ = other.receipt_;
+      purchaseType_ = other.purchaseType_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public CCheckSubPayments Clone() {
+      return new CCheckSubPayments(this);
+    }
+
+    /// <summary>Field number for the "product_id" field.</summary>
+    public const int ProductIdFieldNumber = 1;
+    private string productId_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ProductId {
+      get { return productId_; }
+      set {
+        productId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "receipt" field.</summary>
+    public const int ReceiptFieldNumber = 2;
+    private string receipt_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string Receipt {
+      get { return receipt_; }
+      set {
+        receipt_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "purchase_type" field.</summary>
+    public const int PurchaseTypeFieldNumber = 3;
+    private global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType purchaseType_ = global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType.Consumable;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType PurchaseType {
+      get { return purchaseType_; }
+      set {
+        purchaseType_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as CCheckSubPayments);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(CCheckSubPayments other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ProductId != other.ProductId) return false;
+      if (Receipt != other.Receipt) return false;
+      if (PurchaseType != other.PurchaseType) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ProductId.Length != 0) hash ^= ProductId.GetHashCode();
+      if (Receipt.Length != 0) hash ^= Receipt.GetHashCode();
+      if (PurchaseType != global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType.Consumable) hash ^= PurchaseType.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ProductId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ProductId);
+      }
+      if (Receipt.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(Receipt);
+      }
+      if (PurchaseType != global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType.Consumable) {
+        output.WriteRawTag(24);
+        output.WriteEnum((int) PurchaseType);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (ProductId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ProductId);
+      }
+      if (Receipt.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(Receipt);
+      }
+      if (PurchaseType != global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType.Consumable) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PurchaseType);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(CCheckSubPayments other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ProductId.Length != 0) {
+        ProductId = other.ProductId;
+      }
+      if (other.Receipt.Length != 0) {
+        Receipt = other.Receipt;
+      }
+      if (other.PurchaseType != global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType.Consumable) {
+        PurchaseType = other.PurchaseType;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ProductId = input.ReadString();
+            break;
+          }
+          case 18: {
+            Receipt = input.ReadString();
+            break;
+          }
+          case 24: {
+            PurchaseType = (global::ObviLia.Network.API.Protocol.CCheckSubPayments.Types.PurchaseType) input.ReadEnum();
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the CCheckSubPayments message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static partial class Types {
+      public enum PurchaseType {
+        [pbr::OriginalName("CONSUMABLE")] Consumable = 0,
+        [pbr::OriginalName("NONCONSUMABLE")] Nonconsumable = 1,
+        [pbr::OriginalName("SUBSCRIPTION")] Subscription = 2,
+      }
+
+    }
+    #endregion
+
+  }
+
+  public sealed partial class SCheckSubPayments : pb::IMessage<SCheckSubPayments>
+  {
+    private static readonly pb::MessageParser<SCheckSubPayments> _parser = new pb::MessageParser<SCheckSubPayments>(() => new SCheckSubPayments());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SCheckSubPayments> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.PaymentReflection.Descriptor.MessageTypes[14]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubPayments() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubPayments(SCheckSubPayments other) : this() {
+      subscriptions_ = other.subscriptions_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCheckSubPayments Clone() {
+      return new SCheckSubPayments(this);
+    }
+
+    /// <summary>Field number for the "subscriptions" field.</summary>
+    public const int SubscriptionsFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::ObviLia.Network.API.Protocol.SCheckSubPayments.Types.SubscriptionResult> _repeated_subscriptions_codec
+        = pb::FieldCodec.ForMessage(10, global::ObviLia.Network.API.Protocol.SCheckSubPayments.Types.SubscriptionResult.Parser);
+    private readonly pbc::RepeatedField<global::ObviLia.Network.API.Protocol.SCheckSubPayments.Types.SubscriptionResult> subscriptions_ = new pbc::RepeatedField<global::ObviLia.Network.API.Protocol.SCheckSubPayments.Types.SubscriptionResult>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::ObviLia.Network.API.Protocol.SCheckSubPayments.Types.SubscriptionResult> Subscriptions {
+      get { return subscriptions_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SCheckSubPayments);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SCheckSubPayments other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!subscriptions_.Equals(other.subscriptions_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= subscriptions_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      subscriptions_.WriteTo(output, _repeated_subscriptions_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      size += subscriptions_.CalculateSize(_repeated_subscriptions_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SCheckSubPayments other) {
+      if (other == null) {
+        return;
+      }
+      subscriptions_.Add(other.subscriptions_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            subscriptions_.AddEntriesFrom(input, _repeated_subscriptions_codec);
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the SCheckSubPayments message type.</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static partial class Types {
+      public sealed partial class SubscriptionResult : pb::IMessage<SubscriptionResult>
+      {
+        private static readonly pb::MessageParser<SubscriptionResult> _parser = new pb::MessageParser<SubscriptionResult>(() => new SubscriptionResult());
+        private pb::UnknownFieldSet _unknownFields;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public static pb::MessageParser<SubscriptionResult> Parser { get { return _parser; } }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::ObviLia.Network.API.Protocol.SCheckSubPayments.Descriptor.NestedTypes[0]; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public SubscriptionResult() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public SubscriptionResult(SubscriptionResult other) : this() {
+          productId_ = other.productId_;
+          transactionId_ = other.transactionId_;
+          remainingTime_ = other.remainingTime_;
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public SubscriptionResult Clone() {
+          return new SubscriptionResult(this);
+        }
+
+        /// <summary>Field number for the "product_id" field.</summary>
+        public const int ProductIdFieldNumber = 1;
+        private string productId_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public string ProductId {
+          get { return productId_; }
+          set {
+            productId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "transaction_id" field.</summary>
+        public const int TransactionIdFieldNumber = 2;
+        private string transactionId_ = "";
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public string TransactionId {
+          get { return transactionId_; }
+          set {
+            transactionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        /// <summary>Field number for the "remaining_time" field.</summary>
+        public const int RemainingTimeFieldNumber = 3;
+        private ulong remainingTime_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public ulong RemainingTime {
+          get { return remainingTime_; }
+          set {
+            remainingTime_ = value;
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public override bool Equals(object other) {
+          return Equals(other as SubscriptionResult);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public bool Equals(SubscriptionResult other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (ProductId != other.ProductId) return false;
+          if (TransactionId != other.TransactionId) return false;
+          if (RemainingTime != other.RemainingTime) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (ProductId.Length != 0) hash ^= ProductId.GetHashCode();
+          if (TransactionId.Length != 0) hash ^= TransactionId.GetHashCode();
+          if (RemainingTime != 0UL) hash ^= RemainingTime.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public override string ToString() {
+          return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public void WriteTo(pb::CodedOutputStream output) {
+          if (ProductId.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(ProductId);
+          }
+          if (TransactionId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(TransactionId);
+          }
+          if (RemainingTime != 0UL) {
+            output.WriteRawTag(24);
+            output.WriteUInt64(RemainingTime);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public int CalculateSize() {
+          int size = 0;
+          if (ProductId.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(ProductId);
+          }
+          if (TransactionId.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(TransactionId);
+          }
+          if (RemainingTime != 0UL) {
+            size += 1 + pb::CodedOutputStream.ComputeUInt64Size(RemainingTime);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public void MergeFrom(SubscriptionResult other) {
+          if (other == null) {
+            return;
+          }
+          if (other.ProductId.Length != 0) {
+            ProductId = other.ProductId;
+          }
+          if (other.TransactionId.Length != 0) {
+            TransactionId = other.TransactionId;
+          }
+          if (other.RemainingTime != 0UL) {
+            RemainingTime = other.RemainingTime;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+            switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+                break;
+              case 10: {
+                ProductId = input.ReadString();
+                break;
+              }
+              case 18: {
+                TransactionId = input.ReadString();
+                break;
+              }
+              case 24: {
+                RemainingTime = input.ReadUInt64();
+                break;
+              }
+            }
+          }
+        }
+
+      }
+
+    }
+    #endregion
+
+  }
+
+}

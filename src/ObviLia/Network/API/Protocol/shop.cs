@@ -741,3 +741,157 @@ namespace ObviLia.Network.API.Protocol {
 }
 
 #endregion Designer generated code
+
+namespace ObviLia.Network.API.Protocol {
+
+  public sealed partial class SGetShopConfig : pb::IMessage<SGetShopConfig>
+  {
+    private static readonly pb::MessageParser<SGetShopConfig> _parser = new pb::MessageParser<SGetShopConfig>(() => new SGetShopConfig());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pb::MessageParser<SGetShopConfig> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::ObviLia.Network.API.Protocol.ShopReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetShopConfig() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetShopConfig(SGetShopConfig other) : this() {
+      shopBaseConfigs_ = other.shopBaseConfigs_;
+      shopSaleConfigs_ = other.shopSaleConfigs_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SGetShopConfig Clone() {
+      return new SGetShopConfig(this);
+    }
+
+    /// <summary>Field number for the "shop_base_configs" field.</summary>
+    public const int ShopBaseConfigsFieldNumber = 1;
+    private string shopBaseConfigs_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public string ShopBaseConfigs {
+      get { return shopBaseConfigs_; }
+      set {
+        shopBaseConfigs_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "shop_sale_configs" field.</summary>
+    public const int ShopSaleConfigsFieldNumber = 2;
+    private static readonly pb::FieldCodec<global::ObviLia.Network.API.Protocol.ShopSaleConfig> _repeated_shopSaleConfigs_codec
+        = pb::FieldCodec.ForMessage(18, global::ObviLia.Network.API.Protocol.ShopSaleConfig.Parser);
+    private readonly pbc::RepeatedField<global::ObviLia.Network.API.Protocol.ShopSaleConfig> shopSaleConfigs_ = new pbc::RepeatedField<global::ObviLia.Network.API.Protocol.ShopSaleConfig>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<global::ObviLia.Network.API.Protocol.ShopSaleConfig> ShopSaleConfigs {
+      get { return shopSaleConfigs_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return Equals(other as SGetShopConfig);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SGetShopConfig other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ShopBaseConfigs != other.ShopBaseConfigs) return false;
+      if(!shopSaleConfigs_.Equals(other.shopSaleConfigs_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ShopBaseConfigs.Length != 0) hash ^= ShopBaseConfigs.GetHashCode();
+      hash ^= shopSaleConfigs_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return "pb::JsonFormatter.ToDiagnosticString not supported on Native Platform";
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ShopBaseConfigs.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ShopBaseConfigs);
+      }
+      shopSaleConfigs_.WriteTo(output, _repeated_shopSaleConfigs_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      int size = 0;
+      if (ShopBaseConfigs.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ShopBaseConfigs);
+      }
+      size += shopSaleConfigs_.CalculateSize(_repeated_shopSaleConfigs_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SGetShopConfig other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ShopBaseConfigs.Length != 0) {
+        ShopBaseConfigs = other.ShopBaseConfigs;
+      }
+      shopSaleConfigs_.Add(other.shopSaleConfigs_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ShopBaseConfigs = input.ReadString();
+            break;
+          }
+          case 18: {
+            shopSaleConfigs_.AddEntriesFrom(input, _repeated_shopSaleConfigs_codec);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+}

@@ -1,4 +1,4 @@
-using BestHTTP.SecureProtocol.Org.BouncyCastle.Crypto.Tls;
+using Org.BouncyCastle.Crypto.Tls;
 
 namespace Org.BouncyCastle.Crypto.Tls
 {
