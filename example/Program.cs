@@ -1,6 +1,8 @@
 using System;
 using Google.Protobuf;
+using ObviLia;
 using ObviLia.Network.API.Protocol;
+using UnityEngine;
 
 namespace Example
 {
@@ -10,12 +12,44 @@ namespace Example
     /// </summary>
     public static class Program
     {
+        class Greeting : Subject<Greeting>
+        {
+            public string Text;
+        }
+
+        class Printer : IEventHandler<Greeting>
+        {
+            public void OnNotification(Greeting notification) => Console.WriteLine($"hub: handler got \"{notification.Text}\"");
+        }
+
         public static void Main()
         {
             var request = new Request { CLogin = new CLogin { DeviceId = "example-device", Platform = Platform.Google } };
             var bytes = request.ToByteArray();
             var parsed = Request.Parser.ParseFrom(bytes);
             Console.WriteLine($"protocol: {parsed.PayloadCase} round trip in {bytes.Length} bytes, equal: {parsed.Equals(request)}");
+
+            Device.Instance.AddBackButtonCallback(() => Console.WriteLine("device: back button callback ran"));
+            int frames = 0;
+            float elapsed = 0;
+            TimerManager.Instance.AddDelegate(deltaTime => { frames++; elapsed += deltaTime; });
+            var hub = new GameObject("hub");
+            hub.AddComponent<UnitySubject>();
+            hub.Subscribe(new Printer());
+
+            EngineHost.RunFrame();
+            EngineHost.PressKey(KeyCode.Escape);
+            Console.WriteLine("engine: Escape pressed");
+            EngineHost.RunFrame();
+            EngineHost.RunFrame();
+            Console.WriteLine($"timer: delegate ran {frames} frames, {elapsed:F3} s in all");
+
+            var greeting = hub.Notification<Greeting>();
+            greeting.Text = "hello from the hub";
+            greeting.Post();
+
+            var encrypted = AESUtils.AESEncrypt("a line of text");
+            Console.WriteLine($"aes: {encrypted.Length} bytes encrypted, decrypted \"{AESUtils.AESDecrypt(encrypted)}\"");
         }
     }
 }

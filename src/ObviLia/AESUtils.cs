@@ -120,8 +120,7 @@ namespace ObviLia
                 rijndael.Clear();
             }
 
-            // Remove padding
-            return result.Substring(0, result.Length - result[result.Length - 1]);
+            return result;
         }
 
     }

@@ -3,6 +3,27 @@ using System.Collections.Generic;
 
 namespace ObviLia
 {
+    /// <summary>
+    /// A MonoBehaviour singleton: Instance is the live one, or a new game object named after T
+    /// that holds it.
+    /// </summary>
+    public class Manager<T> : MonoBehaviour where T : Manager<T>
+    {
+        static T instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new GameObject(typeof(T).Name).AddComponent<T>();
+                }
+                return instance;
+            }
+        }
+    }
+
     public class SDKManager : MonoBehaviour
     {
         // Start is called before the first frame update

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace ObviLia
+{
+    public static class DebugUtil
+    {
+        /// <summary>A message or an exception.</summary>
+        public static void Log(object message)
+        {
+            Debug.Log(message);
+        }
+
+        public static void LogWarning(object message)
+        {
+            Debug.LogWarning(message);
+        }
+
+        public static void LogError(object message)
+        {
+            Debug.LogError(message);
+        }
+    }
+}
