@@ -1,8 +1,10 @@
 using System;
+using FenvoVan;
 using Google.Protobuf;
 using ObviLia;
 using ObviLia.Network.API.Protocol;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Example
 {
@@ -50,6 +52,33 @@ namespace Example
 
             var encrypted = AESUtils.AESEncrypt("a line of text");
             Console.WriteLine($"aes: {encrypted.Length} bytes encrypted, decrypted \"{AESUtils.AESDecrypt(encrypted)}\"");
+
+            using (var server = new GameServer.Server(ConfigurationController.Instance._ServerUrl))
+            {
+                var button = new GameObject("watch-ad");
+                button.AddComponent<RectTransform>().position = new Vector3(540, 960);
+                button.AddComponent<Button>();
+                AdRewardedVideoPlacementMonitor.BindUICamera(new GameObject("UICamera").AddComponent<Camera>());
+                AdRewardedVideoPlacementMonitor.Bind(button, "rv_shop");
+                AdNetwork.RewardedVideo.SetLoaded("rv_shop", true);
+                Console.WriteLine("ads: rewarded video loaded at rv_shop");
+                RunFrames(30);
+                button.SetActive(false);
+                Console.WriteLine("ads: button hidden");
+                RunFrames(30);
+                button.SetActive(true);
+                Console.WriteLine("ads: button shown");
+                RunFrames(30);
+                Console.WriteLine($"ads: ValidShouleTotalCnt {AdLogicManager.Instance.ValidShouleTotalCnt}, the game server received {server.BiEvents.Length} BI events");
+            }
+        }
+
+        static void RunFrames(int count)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                EngineHost.RunFrame();
+            }
         }
     }
 }

@@ -26,5 +26,8 @@ namespace ObviLia
 
         /// <summary>16, 24 or 32 UTF-8 bytes.</summary>
         public string _AesKey;
+
+        /// <summary>The game server's address, where BIManager posts its events.</summary>
+        public string _ServerUrl;
     }
 }
