@@ -1,5 +1,4 @@
 using UnityEngine;
-using SRF;
 using System;
 
 namespace SRDebugger
