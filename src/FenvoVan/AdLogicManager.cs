@@ -28,9 +28,9 @@ namespace FenvoVan
 
         void Update()
         {
-            foreach (var monitor in placementMonitors.ToArray())
+            for (int i = 0; i < placementMonitors.Count; i++)
             {
-                monitor.Check();
+                placementMonitors[i].Check();
             }
         }
     }
