@@ -72,17 +72,8 @@ namespace GameServer
 
         static string Describe(BiEvent biEvent)
         {
-            if (biEvent.PayloadType != BiEventCommon.Descriptor.FullName)
-            {
-                return $"{biEvent.PayloadType} ({biEvent.Payload.Length} bytes)";
-            }
-            var payload = BiEventCommon.Parser.ParseFrom(biEvent.Payload);
-            if (payload.PayloadCase != BiEventCommon.PayloadOneofCase.CommonMonetizationAdEvent)
-            {
-                return $"{biEvent.PayloadType} {payload.PayloadCase}";
-            }
-            var adEvent = payload.CommonMonetizationAdEvent;
-            return $"{adEvent.MonetizationEventType} at placement {adEvent.Placement}";
+            var adEvent = BiEventCommon.Parser.ParseFrom(biEvent.Payload).CommonMonetizationAdEvent;
+            return adEvent == null ? biEvent.PayloadType : $"{adEvent.MonetizationEventType} at placement {adEvent.Placement}";
         }
 
         public void Dispose()

@@ -21,7 +21,6 @@ namespace UnityEngine
 
     public enum KeyCode
     {
-        None = 0,
         Escape = 27,
     }
 
@@ -48,8 +47,6 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
-
-        public override string ToString() => $"({x:F1}, {y:F1}, {z:F1})";
     }
 
     public static class Debug
