@@ -13,7 +13,7 @@ namespace ObviLia
         }
 
         /// <summary>
-        /// Output is the CBC ciphertext of a fresh random IV followed by the data, PKCS7-padded by
+        /// Output is a fresh random IV followed by the CBC ciphertext of the data, PKCS7-padded by
         /// default. On any failure, such as a key that is not 16, 24 or 32 UTF-8 bytes, it logs and
         /// returns null.
         /// </summary>
@@ -30,9 +30,8 @@ namespace ObviLia
                 {
                     using (CryptoStream crypto = new CryptoStream(memStream, rijndael.CreateEncryptor(key, rijndael.IV), CryptoStreamMode.Write))
                     {
-                        // The IV is written through the cipher as the first block, and that
-                        // encrypted block is what the decrypt methods read back as their IV.
-                        crypto.Write(rijndael.IV, 0, rijndael.IV.Length);
+                        // The IV goes first, as it is, and the decrypt methods read it back from there.
+                        memStream.Write(rijndael.IV, 0, rijndael.IV.Length);
                         crypto.Write(byteArray, 0, byteArray.Length);
                         crypto.FlushFinalBlock();
                         result = memStream.ToArray();
@@ -68,9 +67,8 @@ namespace ObviLia
                 {
                     using (CryptoStream crypto = new CryptoStream(memStream, rijndael.CreateDecryptor(key, IV), CryptoStreamMode.Write))
                     {
-                        // In CBC, decrypting from byte 16 with ciphertext block one as IV recovers
-                        // exactly the data after the IV. For example, 20 data bytes give a 48-byte
-                        // input and come back as those 20 bytes.
+                        // The ciphertext follows the 16-byte IV. For example, 20 data bytes give a
+                        // 48-byte input and come back as those 20 bytes.
                         crypto.Write(encryptedArray, IV.Length, encryptedArray.Length - IV.Length);
                         crypto.FlushFinalBlock();
                         result = memStream.ToArray();

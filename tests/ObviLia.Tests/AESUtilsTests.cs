@@ -9,6 +9,8 @@ namespace ObviLia.Tests
         public void TextAndBytesRoundTripWithTheShippedKey()
         {
             Assert.Equal("hello, 世界", AESUtils.AESDecrypt(AESUtils.AESEncrypt("hello, 世界")));
+            // A fresh IV each time: the same text never encrypts to the same bytes twice.
+            Assert.NotEqual(AESUtils.AESEncrypt("hello, 世界"), AESUtils.AESEncrypt("hello, 世界"));
 
             var data = Enumerable.Range(0, 20).Select(i => (byte)i).ToArray();
             var encrypted = AESUtils.AESEncrypt(data);
