@@ -10,10 +10,10 @@ namespace ObviLia
     public static class GameObject_UnitySubject
     {
         /// <summary>
-        /// Never returns null: on a missing object or component it returns a fresh Type, so callers
+        /// Never returns null: on a missing object or component it returns a fresh T, so callers
         /// can post to it without a check, but nothing will receive that event.
         /// </summary>
-        public static Type Notification<Type>(this GameObject _this) where Type : Subject<Type>, new()
+        public static T Notification<T>(this GameObject _this) where T : Subject<T>, new()
         {
             // Unity's overloaded != also treats a destroyed game object as null here.
             if (_this != null)
@@ -23,46 +23,42 @@ namespace ObviLia
                 // destroyed.
                 if (unitySubject)
                 {
-                    return unitySubject.Notification<Type>();
+                    return unitySubject.Notification<T>();
                 }
                 else
                 {
-                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
-                    DebugUtil.LogWarning(message);
-                };
+                    DebugUtil.LogWarning($"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this);
+                }
             }
             else
             {
-                var message = $"[GameObject_UnitySubject] The game object is null.";
-                DebugUtil.LogWarning(message);
+                DebugUtil.LogWarning("[GameObject_UnitySubject] The game object is null.");
             }
 
-            return new Type();
+            return new T();
         }
 
         /// <summary>
         /// Returns false when the object or hub is missing, so a caller can tell the handler was
         /// not registered.
         /// </summary>
-        public static bool Subscribe<Type>(this GameObject _this, IEventHandler<Type> handler) where Type : Subject<Type>, new()
+        public static bool Subscribe<T>(this GameObject _this, IEventHandler<T> handler) where T : Subject<T>, new()
         {
             if (_this != null)
             {
                 var unitySubject = _this.GetComponent<UnitySubject>();
                 if (unitySubject)
                 {
-                    return unitySubject.Subscribe<Type>(handler);
+                    return unitySubject.Subscribe<T>(handler);
                 }
                 else
                 {
-                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
-                    DebugUtil.LogWarning(message);
+                    DebugUtil.LogWarning($"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this);
                 }
             }
             else
             {
-                var message = $"[GameObject_UnitySubject] The game object is null.";
-                DebugUtil.LogWarning(message);
+                DebugUtil.LogWarning("[GameObject_UnitySubject] The game object is null.");
             }
 
             return false;
@@ -71,25 +67,23 @@ namespace ObviLia
         /// <summary>
         /// Same fallbacks as Subscribe; false means nothing was removed.
         /// </summary>
-        public static bool Unsubscribe<Type>(this GameObject _this, IEventHandler<Type> handler) where Type : Subject<Type>, new()
+        public static bool Unsubscribe<T>(this GameObject _this, IEventHandler<T> handler) where T : Subject<T>, new()
         {
             if (_this != null)
             {
                 var unitySubject = _this.GetComponent<UnitySubject>();
                 if (unitySubject)
                 {
-                    return unitySubject.Unsubscribe<Type>(handler);
+                    return unitySubject.Unsubscribe<T>(handler);
                 }
                 else
                 {
-                    var message = $"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this;
-                    DebugUtil.LogWarning(message);
+                    DebugUtil.LogWarning($"[GameObject_UnitySubject] This game object does not have {typeof(UnitySubject).Name} component. " + _this);
                 }
             }
             else
             {
-                var message = $"[GameObject_UnitySubject] The game object is null.";
-                DebugUtil.LogWarning(message);
+                DebugUtil.LogWarning("[GameObject_UnitySubject] The game object is null.");
             }
 
             return false;
