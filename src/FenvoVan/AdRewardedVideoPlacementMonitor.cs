@@ -82,7 +82,7 @@ namespace FenvoVan
 				// after having been false, and it clears as soon as any one fails.
 				if (!validShould)
 				{
-					if (Interactable() && GameObjectActiveCareParent(gameObject) && InsideScree() &&
+					if (Interactable() && GameObjectActiveCareParent(gameObject) && InsideScreen() &&
 					    Manager<AdLogicManager>.Instance.ShouldShowRV(placementId) && Custom())
 					{
 						validShould = true;
@@ -93,7 +93,7 @@ namespace FenvoVan
 						DebugUtil.Log("曝光检测 激励广告位：" + placementId + " 曝光一次");
 					}
 				}
-				else if (!Interactable() || !GameObjectActiveCareParent(gameObject) || !InsideScree() ||
+				else if (!Interactable() || !GameObjectActiveCareParent(gameObject) || !InsideScreen() ||
 				         !Manager<AdLogicManager>.Instance.ShouldShowRV(placementId) || !Custom())
 				{
 					validShould = false;
@@ -122,7 +122,7 @@ namespace FenvoVan
 			return ret;
 		}
 
-		private bool InsideScree()
+		private bool InsideScreen()
 		{
 			Vector3 pos = gameObject.GetComponent<RectTransform>().position;
 			Vector3 ret = camera.WorldToScreenPoint(pos);
