@@ -1,5 +1,3 @@
-using Org.BouncyCastle.Crypto.Tls;
-
 namespace Org.BouncyCastle.Crypto.Tls
 {
     /// <summary>
